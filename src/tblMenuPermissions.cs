@@ -1,0 +1,162 @@
+using DevExpress.Xpo;
+
+namespace Database_Objects
+{
+    /// <summary>
+    /// Maps dbo.tblMenuPermissions with optimistic locking off. Each row holds one flag per main
+    /// menu area for one staff member.
+    /// </summary>
+    [
+        OptimisticLocking(false),
+        Persistent("dbo.tblMenuPermissions")
+    ]
+    public class tblMenuPermissions : XPBaseObject
+    {
+        /// <summary>
+        /// XPO calls this constructor when it loads or creates rows in a session.
+        /// </summary>
+        public tblMenuPermissions(Session session)
+            : base(session)
+        {
+            // This constructor is used when an object is loaded from a persistent storage.
+            // Do not place any code here.
+        }
+
+        public tblMenuPermissions(int Personnel_ID, bool Directory, bool Mail, bool Quoting, bool Selling, bool Purchasing, bool Planning, bool Stock, bool Costing, bool Invoicing, bool Accounting, bool Quality, bool Reports, bool customersToolStripMenuItem, bool suppliersToolStripMenuItem, bool personnelToolStripMenuItem, bool mailMergeToolStripMenuItem)
+        {
+
+        }
+
+        /// <summary>
+        /// Personnel_ID carries no Key attribute. An XPBaseObject needs a key member, so this
+        /// mapping relies on however the key is resolved for this class.
+        /// </summary>
+        [Persistent("Personnel_ID")]
+        public int Personnel_ID
+        {
+            get { return GetPropertyValue<int>("Personnel_ID"); }
+            set { SetPropertyValue<int>("Personnel_ID", value); }
+        }
+
+        /// <summary>
+        /// A flag is true when access to that menu area is granted. A new row reads false for every
+        /// flag until it is set.
+        /// </summary>
+        [Persistent("Directory")]
+        public bool Directory
+        {
+            get { return GetPropertyValue<bool>("Directory"); }
+            set { SetPropertyValue<bool>("Directory", value); }
+        }
+
+        [Persistent("Mail")]
+        public bool Mail
+        {
+            get { return GetPropertyValue<bool>("Mail"); }
+            set { SetPropertyValue<bool>("Mail", value); }
+        }
+
+        [Persistent("Quoting")]
+        public bool Quoting
+        {
+            get { return GetPropertyValue<bool>("Quoting"); }
+            set { SetPropertyValue<bool>("Quoting", value); }
+        }
+
+        [Persistent("Selling")]
+        public bool Selling
+        {
+            get { return GetPropertyValue<bool>("Selling"); }
+            set { SetPropertyValue<bool>("Selling", value); }
+        }
+
+        [Persistent("Purchasing")]
+        public bool Purchasing
+        {
+            get { return GetPropertyValue<bool>("Purchasing"); }
+            set { SetPropertyValue<bool>("Purchasing", value); }
+        }
+
+        [Persistent("Planning")]
+        public bool Planning
+        {
+            get { return GetPropertyValue<bool>("Planning"); }
+            set { SetPropertyValue<bool>("Planning", value); }
+        }
+
+        [Persistent("Stock")]
+        public bool Stock
+        {
+            get { return GetPropertyValue<bool>("Stock"); }
+            set { SetPropertyValue<bool>("Stock", value); }
+        }
+
+        [Persistent("Costing")]
+        public bool Costing
+        {
+            get { return GetPropertyValue<bool>("Costing"); }
+            set { SetPropertyValue<bool>("Costing", value); }
+        }
+
+        [Persistent("Invoicing")]
+        public bool Invoicing
+        {
+            get { return GetPropertyValue<bool>("Invoicing"); }
+            set { SetPropertyValue<bool>("Invoicing", value); }
+        }
+
+        [Persistent("Accounting")]
+        public bool Accounting
+        {
+            get { return GetPropertyValue<bool>("Accounting"); }
+            set { SetPropertyValue<bool>("Accounting", value); }
+        }
+
+        [Persistent("Quality")]
+        public bool Quality
+        {
+            get { return GetPropertyValue<bool>("Quality"); }
+            set { SetPropertyValue<bool>("Quality", value); }
+        }
+
+        [Persistent("Reports")]
+        public bool Reports
+        {
+            get { return GetPropertyValue<bool>("Reports"); }
+            set { SetPropertyValue<bool>("Reports", value); }
+        }
+
+        /// <summary>
+        /// These column names copy the UI menu item names. Renaming either the column or the
+        /// property breaks the mapping, because both the Persistent name and the string key must
+        /// change together.
+        /// </summary>
+        [Persistent("customersToolStripMenuItem")]
+        public bool customersToolStripMenuItem
+        {
+            get { return GetPropertyValue<bool>("customersToolStripMenuItem"); }
+            set { SetPropertyValue<bool>("customersToolStripMenuItem", value); }
+        }
+
+        [Persistent("suppliersToolStripMenuItem")]
+        public bool suppliersToolStripMenuItem
+        {
+            get { return GetPropertyValue<bool>("suppliersToolStripMenuItem"); }
+            set { SetPropertyValue<bool>("suppliersToolStripMenuItem", value); }
+        }
+
+        [Persistent("personnelToolStripMenuItem")]
+        public bool personnelToolStripMenuItem
+        {
+            get { return GetPropertyValue<bool>("personnelToolStripMenuItem"); }
+            set { SetPropertyValue<bool>("personnelToolStripMenuItem", value); }
+        }
+
+        [Persistent("mailMergeToolStripMenuItem")]
+        public bool mailMergeToolStripMenuItem
+        {
+            get { return GetPropertyValue<bool>("mailMergeToolStripMenuItem"); }
+            set { SetPropertyValue<bool>("mailMergeToolStripMenuItem", value); }
+        }
+    }
+}

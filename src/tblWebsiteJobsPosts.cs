@@ -1,0 +1,69 @@
+using System;
+using DevExpress.Xpo;
+namespace Database_Objects {
+    /// <summary>
+    /// Optimistic locking is off, so simultaneous edits to a post overwrite each other.
+    /// </summary>
+    [OptimisticLocking(false)]
+    [Persistent("dbo.tblWebsiteJobsPosts")]
+    public class tblWebsiteJobsPosts : XPBaseObject {
+        public tblWebsiteJobsPosts(Session session) : base(session) { }
+        public tblWebsiteJobsPosts() : base() { }
+        [Key(true)]
+        [Persistent("ID")]
+        public int ID
+        {
+			get { return GetPropertyValue<int>("ID"); }
+			set { SetPropertyValue<int>("ID", value); }
+        }
+        [Persistent("Sender_ID")]
+        public int Sender_ID
+        {
+			get { return GetPropertyValue<int>("Sender_ID"); }
+			set { SetPropertyValue<int>("Sender_ID", value); }
+        }
+        [Persistent("Subject")]
+        [Size(-1)]
+        public string Subject
+        {
+			get { return GetPropertyValue<string>("Subject"); }
+			set { SetPropertyValue<string>("Subject", value); }
+        }
+        [Persistent("Body")]
+        [Size(-1)]
+        public string Body
+        {
+			get { return GetPropertyValue<string>("Body"); }
+			set { SetPropertyValue<string>("Body", value); }
+        }
+        /// <summary>
+        /// Only records how Body is meant to be rendered; nothing here checks that the content
+        /// matches.
+        /// </summary>
+        [Persistent("isHTML")]
+        public bool isHTML
+        {
+			get { return GetPropertyValue<bool>("isHTML"); }
+			set { SetPropertyValue<bool>("isHTML", value); }
+        }
+        /// <summary>
+        /// A bool column, so a post is either live or not, with no scheduled publishing window.
+        /// </summary>
+        [Persistent("Live")]
+        public bool Live
+        {
+			get { return GetPropertyValue<bool>("Live"); }
+			set { SetPropertyValue<bool>("Live", value); }
+        }
+        /// <summary>
+        /// A non-nullable DateTime, so an unset value reads as DateTime.MinValue. It is not updated
+        /// automatically on save and must be set by the caller.
+        /// </summary>
+        [Persistent("Last_Updated")]
+        public System.DateTime Last_Updated
+        {
+			get { return GetPropertyValue<System.DateTime>("Last_Updated"); }
+			set { SetPropertyValue<System.DateTime>("Last_Updated", value); }
+        }
+    }
+}
