@@ -24,13 +24,30 @@ namespace Database_Objects
 
         public tblMenuPermissions(int Personnel_ID, bool Directory, bool Mail, bool Quoting, bool Selling, bool Purchasing, bool Planning, bool Stock, bool Costing, bool Invoicing, bool Accounting, bool Quality, bool Reports, bool customersToolStripMenuItem, bool suppliersToolStripMenuItem, bool personnelToolStripMenuItem, bool mailMergeToolStripMenuItem)
         {
-
+            this.Personnel_ID = Personnel_ID;
+            this.Directory = Directory;
+            this.Mail = Mail;
+            this.Quoting = Quoting;
+            this.Selling = Selling;
+            this.Purchasing = Purchasing;
+            this.Planning = Planning;
+            this.Stock = Stock;
+            this.Costing = Costing;
+            this.Invoicing = Invoicing;
+            this.Accounting = Accounting;
+            this.Quality = Quality;
+            this.Reports = Reports;
+            this.customersToolStripMenuItem = customersToolStripMenuItem;
+            this.suppliersToolStripMenuItem = suppliersToolStripMenuItem;
+            this.personnelToolStripMenuItem = personnelToolStripMenuItem;
+            this.mailMergeToolStripMenuItem = mailMergeToolStripMenuItem;
         }
 
         /// <summary>
-        /// Personnel_ID carries no Key attribute. An XPBaseObject needs a key member, so this
-        /// mapping relies on however the key is resolved for this class.
+        /// One row for each staff member, so Personnel_ID is the key. The caller supplies it; the
+        /// database does not generate it.
         /// </summary>
+        [Key]
         [Persistent("Personnel_ID")]
         public int Personnel_ID
         {
