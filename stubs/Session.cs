@@ -67,6 +67,11 @@ namespace DevExpress.Xpo
             bool generateKey = insert && key.Key.AutoGenerate;
             // An update sets every column but the key and finds its row by the key, the last parameter.
             List<XPMemberInfo> members = classInfo.Members.Where(m => m != key || insert && !generateKey).ToList();
+            if (!insert && members.Count == 0)
+            {
+                // A record that is only its key already has its row, so there is nothing to write.
+                return;
+            }
             string sql = insert
                 ? string.Format("INSERT INTO \"{0}\" ({1}) VALUES ({2})", classInfo.TableName,
                     string.Join(", ", members.Select(m => "\"" + m.MappingField + "\"")), string.Join(", ", members.Select((m, i) => "@p" + i)))

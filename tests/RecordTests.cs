@@ -82,6 +82,8 @@ namespace Database_Objects.Tests
                         if (!Equals(expected, actual) && !(expected is byte[] e && actual is byte[] a && e.SequenceEqual(a)))
                             failures.Add(type.Name + "." + member.Property.Name + ": " + expected + " != " + actual);
                     }
+                    loaded.Save();
+                    ByKey(record).Single();
                 }
                 catch (Exception ex)
                 {
