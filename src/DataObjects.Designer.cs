@@ -192,6 +192,9 @@ namespace Database_Objects {
 	public class tblREDUCEDNominalTransactions : DevExpress.Xpo.XPBaseObject {
 		public tblREDUCEDNominalTransactions(Session session) : base(session) { }
 		public tblREDUCEDNominalTransactions() : base() { }
+		[DevExpress.Xpo.KeyAttribute(AutoGenerate = true)]
+		[DevExpress.Xpo.PersistentAttribute("ID")]
+		public int ID { get { return GetPropertyValue<int>("ID"); } set { SetPropertyValue<int>("ID", value); } }
 		[DevExpress.Xpo.PersistentAttribute("Company")]
 		public tblCompanies Company { get { return GetPropertyValue<tblCompanies>("Company"); } set { SetPropertyValue<tblCompanies>("Company", value); } }
 		[DevExpress.Xpo.PersistentAttribute("Value")]
@@ -248,8 +251,8 @@ namespace Database_Objects {
 		public tblPurchaseOrderLinkProductionOrder(Session session) : base(session) { }
 		[DevExpress.Xpo.KeyAttribute(AutoGenerate = true)]
 		public int Link_ID { get; set; }
-		public int DD_ID { get; set; }
-		public int PRO_ID { get; set; }
+		public int DD_ID { get { return GetPropertyValue<int>("DD_ID"); } set { SetPropertyValue<int>("DD_ID", value); } }
+		public int PRO_ID { get { return GetPropertyValue<int>("PRO_ID"); } set { SetPropertyValue<int>("PRO_ID", value); } }
 	}
 
 	[DevExpress.Xpo.OptimisticLockingAttribute(false)]
@@ -258,9 +261,9 @@ namespace Database_Objects {
 		public tblSalesInvoiceLinkProductionOrder(Session session) : base(session) { }
 		[DevExpress.Xpo.KeyAttribute(AutoGenerate = true)]
 		public int Link_ID { get; set; }
-		public int Detail_ID { get; set; }
-		public int PRO_ID { get; set; }
-		public int SI_ID { get; set; }
-		public int Assigned_Qty { get; set; }
+		public int Detail_ID { get { return GetPropertyValue<int>("Detail_ID"); } set { SetPropertyValue<int>("Detail_ID", value); } }
+		public int PRO_ID { get { return GetPropertyValue<int>("PRO_ID"); } set { SetPropertyValue<int>("PRO_ID", value); } }
+		public int SI_ID { get { return GetPropertyValue<int>("SI_ID"); } set { SetPropertyValue<int>("SI_ID", value); } }
+		public int Assigned_Qty { get { return GetPropertyValue<int>("Assigned_Qty"); } set { SetPropertyValue<int>("Assigned_Qty", value); } }
 	}
 }

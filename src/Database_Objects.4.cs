@@ -329,9 +329,9 @@ namespace Database_Objects
                 double break_hrs = Total_Break_Minutes;
                 break_hrs = break_hrs / 60;
                 // Only TimeOfDay is compared, so the date does not matter. If the clock-out time
-                // is earlier in the day than the clock-in time, the result is negative. Seconds
-                // are already dropped by the getters.
-                return (Clock_Out_Time.TimeOfDay - Clock_In_Time.TimeOfDay).TotalHours - break_hrs;
+                // is earlier in the day than the clock-in time, the shift runs past midnight.
+                // Seconds are already dropped by the getters.
+                return ((Clock_Out_Time.TimeOfDay - Clock_In_Time.TimeOfDay).TotalHours + 24) % 24 - break_hrs;
             }
             set
             {

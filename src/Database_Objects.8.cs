@@ -336,12 +336,19 @@ namespace Database_Objects {
         /// These auto-properties hold values on the instance only. They bypass SetPropertyValue, so
         /// setting them raises no XPO change notification.
         /// </summary>
+        [NonPersistent]
         public bool Stock_Transaction_Exists { get; set; }
+        [NonPersistent]
         public string Ordered_For { get; set; }
+        [NonPersistent]
         public string NT_Reference { get; set; }
+        [NonPersistent]
         public DateTime? NT_Date { get; set; }
+        [NonPersistent]
         public string NT_Date_String { get; set; }
+        [NonPersistent]
         public double Invoice_Qty { get; set; }
+        [NonPersistent]
         public int PRO_ID { get; set; }
     }
 

@@ -148,16 +148,15 @@ namespace Database_Objects
 
         /// <summary>
         /// Computed from the filename and not persisted. For "report.final.pdf" it returns "pdf"; a
-        /// name without a dot comes back whole; names of three characters or fewer give an empty
-        /// string.
+        /// name without a dot comes back whole; no name, or names of three characters or fewer, give an
+        /// empty string.
         /// </summary>
         public string Attachment_Extension
         {
             get
             {
                 string x = this.GetPropertyValue<string>("Attachment_Filename");
-                // A null filename throws here, because Length is read before any check.
-                if (x.Length > 3)
+                if (x != null && x.Length > 3)
                 {
                     String[] fileName = x.Split('.');
                     return fileName[fileName.Count() - 1];

@@ -40,20 +40,16 @@ namespace Database_Objects
             }
         }
     
-        /// <summary>
-        /// The Date property is mapped to the Target_PC column and is typed DateTime, so anything
-        /// read or written through it goes to that column as a DateTime.
-        /// </summary>
-        [Persistent("Target_PC")]
+        [Persistent("Date")]
         public DateTime Date
         {
             get
             {
-                return GetPropertyValue<DateTime>("Target_PC");
+                return GetPropertyValue<DateTime>("Date");
             }
             set
             {
-                SetPropertyValue<DateTime>("Target_PC", value);
+                SetPropertyValue<DateTime>("Date", value);
             }
         }
     

@@ -93,11 +93,11 @@ namespace Database_Objects
         {
             get
             {
-                return GetPropertyValue<Double>("Rate_Increase");
+                return GetPropertyValue<Double>("Amount");
             }
             set
             {
-                SetPropertyValue("Rate_Increase", value);
+                SetPropertyValue("Amount", value);
             }
         }
 

@@ -103,6 +103,7 @@ namespace Database_Objects {
         /// A public field rather than a property, so setting it raises no change notification and
         /// does not mark the object as modified.
         /// </summary>
+        [NonPersistent]
         public bool Selected;
     }
 }

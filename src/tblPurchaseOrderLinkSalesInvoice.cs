@@ -20,8 +20,8 @@ namespace Database_Objects
         /// </summary>
         [Key(AutoGenerate = true)]
         public Int32 LinkID { get; set; }
-        public Int32 PODetail_ID { get; set; }
-        public Int32 SI_ID { get; set; }
-        public Int32 CCDetail_ID { get; set; }
+        public Int32 PODetail_ID { get { return GetPropertyValue<Int32>("PODetail_ID"); } set { SetPropertyValue<Int32>("PODetail_ID", value); } }
+        public Int32 SI_ID { get { return GetPropertyValue<Int32>("SI_ID"); } set { SetPropertyValue<Int32>("SI_ID", value); } }
+        public Int32 CCDetail_ID { get { return GetPropertyValue<Int32>("CCDetail_ID"); } set { SetPropertyValue<Int32>("CCDetail_ID", value); } }
     }
 }

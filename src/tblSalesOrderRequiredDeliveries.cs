@@ -84,9 +84,10 @@ namespace Database_Objects
         public int SI_Line_No { get { return GetPropertyValue<int>("SI_Line_No"); } set { SetPropertyValue<int>("SI_Line_No", value); } }
 
         /// <summary>
-        /// This is a public field and not a property, so XPO does not persist it. It holds only
+        /// This is a public field marked NonPersistent, so XPO does not persist it. It holds only
         /// whatever the caller sets while the object is in memory.
         /// </summary>
+        [NonPersistent]
         public double SI_Unit;
 
         [Persistent("SID_ID")]
@@ -117,11 +118,13 @@ namespace Database_Objects
         /// <summary>
         /// This field is not persisted and is lost when the object is reloaded.
         /// </summary>
+        [NonPersistent]
         public double SI_Net;
 
         /// <summary>
         /// This field is not persisted either, so its value exists only in memory.
         /// </summary>
+        [NonPersistent]
         public bool Credit_Note;
     }
 }

@@ -21,9 +21,9 @@ namespace Database_Objects
         /// </summary>
         [Key(AutoGenerate = true)]
         public Int32 LinkID { get; set; }
-        public Int32 DeliveryID { get; set; }
-        public Int32 TransactionID { get; set; }
-        public Int32 PO_ID { get; set; }
-        public Int32 PODetail_ID { get; set; }
+        public Int32 DeliveryID { get { return GetPropertyValue<Int32>("DeliveryID"); } set { SetPropertyValue<Int32>("DeliveryID", value); } }
+        public Int32 TransactionID { get { return GetPropertyValue<Int32>("TransactionID"); } set { SetPropertyValue<Int32>("TransactionID", value); } }
+        public Int32 PO_ID { get { return GetPropertyValue<Int32>("PO_ID"); } set { SetPropertyValue<Int32>("PO_ID", value); } }
+        public Int32 PODetail_ID { get { return GetPropertyValue<Int32>("PODetail_ID"); } set { SetPropertyValue<Int32>("PODetail_ID", value); } }
     }
 }

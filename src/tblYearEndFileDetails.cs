@@ -71,15 +71,10 @@ namespace Database_Objects {
 			set => SetPropertyValue<bool>(nameof(Updated), value);
 		}
 
-		/// <summary>
-		/// The setter ignores its argument and stores "YEF-" plus Detail_ID. For Detail_ID 42 this
-		/// gives "YEF-42". On a new object whose ID has not been generated yet, Detail_ID is still
-		/// 0.
-		/// </summary>
 		[Persistent("Attachment_Reference")]
 		public string Attachment_Reference {
 			get => GetPropertyValue<string>(nameof(Attachment_Reference));
-			set => SetPropertyValue<string>(nameof(Attachment_Reference), "YEF-" + Detail_ID);
+			set => SetPropertyValue<string>(nameof(Attachment_Reference), value);
 		}
 
 		/// <summary>

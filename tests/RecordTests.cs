@@ -69,14 +69,13 @@ namespace Database_Objects.Tests
             var failures = new List<string>();
             foreach (Type type in typeof(tblCompanies).Assembly.GetTypes()
                 .Where(t => typeof(XPBaseObject).IsAssignableFrom(t) && t.Namespace.StartsWith("Database_Objects"))
-                .Where(t => XPClassInfo.GetClassInfo(t).IsPersistent && XPClassInfo.GetClassInfo(t).KeyProperty != null))
+                .Where(t => XPClassInfo.GetClassInfo(t).IsPersistent))
             {
                 try
                 {
                     XPBaseObject record = SavedRecord(type);
                     XPBaseObject loaded = ByKey(record).Single();
-                    // tblYearEndFileDetails.Attachment_Reference is set from the key on loading: see WorkedOutValues.
-                    foreach (XPMemberInfo member in XPClassInfo.GetClassInfo(type).Members.Where(m => m.Property != typeof(tblYearEndFileDetails).GetProperty("Attachment_Reference")))
+                    foreach (XPMemberInfo member in XPClassInfo.GetClassInfo(type).Members)
                     {
                         object expected = Comparable(member.Property.GetValue(record)), actual = Comparable(member.Property.GetValue(loaded));
                         if (!Equals(expected, actual) && !(expected is byte[] e && actual is byte[] a && e.SequenceEqual(a)))
@@ -171,8 +170,12 @@ namespace Database_Objects.Tests
             });
             Assert.Equal(8.0, pattern.Hrs);
             Assert.Equal(DateTime.Today.AddHours(8), pattern.Clock_In_Time);
+            pattern.Clock_In_Time = new DateTime(1900, 1, 1, 22, 0, 0);
+            pattern.Clock_Out_Time = new DateTime(1900, 1, 1, 6, 30, 0);
+            Assert.Equal(8.0, pattern.Hrs);
 
             Assert.Equal("pdf", Reloaded(new tblAttachments(session) { Attachment_Filename = "report.final.pdf" }).Attachment_Extension);
+            Assert.Equal("", new tblAttachments(session).Attachment_Extension);
 
             tblProductFinancialPlanPeriodValues values = Reloaded(new tblProductFinancialPlanPeriodValues(session)
             {
@@ -180,9 +183,19 @@ namespace Database_Objects.Tests
             });
             Assert.Equal(new[] { 250.0, 150.0, 100.0, 20.0 }, new[] { values.TotalSales, values.TotalCost, values.PeriodTotal, values.TotalHours });
 
-            tblYearEndFileDetails file = Reloaded(new tblYearEndFileDetails(session) { Attachment_Reference = "mine", Attachment_Type = "mine" });
-            Assert.Equal("YEF-" + file.Detail_ID, file.Attachment_Reference);
+            tblYearEndFileDetails file = Reloaded(new tblYearEndFileDetails(session) { Attachment_Reference = "YEF-7", Attachment_Type = "mine" });
+            Assert.Equal("YEF-7", file.Attachment_Reference);
             Assert.Equal("YEFR", file.Attachment_Type);
+            Assert.Null(Reloaded(new tblPurchaseOrderDeliveryNoteDetails(session) { Ordered_For = "Job 12" }).Ordered_For);
+        }
+
+        [Fact]
+        public void CommandDateReadsItsOwnColumnAndNotTheTargetPC()
+        {
+            session.ExecuteNonQuery("CREATE TABLE tblCommands (Command_ID INTEGER PRIMARY KEY AUTOINCREMENT, Target_PC TEXT, Date TEXT, Command TEXT, Enabled TEXT)");
+            session.ExecuteNonQuery("INSERT INTO tblCommands (Target_PC, Date, Command) VALUES ('WS-01', '2024-05-06 07:08:00', 'Restart')");
+
+            Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 0), session.GetObjectsFromQuery<tblCommands>("SELECT * FROM tblCommands").Single().Date);
         }
 
         [Fact]
