@@ -148,8 +148,8 @@ namespace Database_Objects
 
         /// <summary>
         /// Computed from the filename and not persisted. For "report.final.pdf" it returns "pdf"; a
-        /// name without a dot comes back whole; no name, or names of three characters or fewer, give an
-        /// empty string.
+        /// name without a dot comes back whole; no name, or names of three characters or fewer,
+        /// give an empty string.
         /// </summary>
         public string Attachment_Extension
         {
