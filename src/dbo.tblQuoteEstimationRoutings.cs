@@ -70,10 +70,10 @@ namespace Database_Objects {
             }
         }
         /// <summary>
-        /// Size -1 maps to an unlimited text column, so Description is not truncated at XPO's
-        /// default string length.
+        /// SizeAttribute.Unlimited maps to an unlimited text column, so Description is not
+        /// truncated at XPO's default string length.
         /// </summary>
-        [DevExpress.Xpo.SizeAttribute(-1)]
+        [DevExpress.Xpo.SizeAttribute(DevExpress.Xpo.SizeAttribute.Unlimited)]
         [DevExpress.Xpo.PersistentAttribute(@"Description")]
         public string Description {
             get {
@@ -86,7 +86,7 @@ namespace Database_Objects {
         /// <summary>
         /// Unlimited-length column, like Description.
         /// </summary>
-        [DevExpress.Xpo.SizeAttribute(-1)]
+        [DevExpress.Xpo.SizeAttribute(DevExpress.Xpo.SizeAttribute.Unlimited)]
         [DevExpress.Xpo.PersistentAttribute(@"Notes")]
         public string Notes {
             get {

@@ -224,7 +224,7 @@ namespace Database_Objects {
         /// <summary>
         /// Unlimited-length text column.
         /// </summary>
-        [DevExpress.Xpo.SizeAttribute(-1)]
+        [DevExpress.Xpo.SizeAttribute(DevExpress.Xpo.SizeAttribute.Unlimited)]
         [DevExpress.Xpo.PersistentAttribute(@"Internal_Notes")]
         public string Internal_Notes {
             get {
@@ -234,7 +234,7 @@ namespace Database_Objects {
                 SetPropertyValue<string>("Internal_Notes", value);
             }
         }
-        [DevExpress.Xpo.SizeAttribute(-1)]
+        [DevExpress.Xpo.SizeAttribute(DevExpress.Xpo.SizeAttribute.Unlimited)]
         [DevExpress.Xpo.PersistentAttribute(@"External_Notes")]
         public string External_Notes {
             get {
@@ -306,7 +306,7 @@ namespace Database_Objects {
                 SetPropertyValue<bool>("Hide_Total", value);
             }
         }
-        [DevExpress.Xpo.SizeAttribute(-1)]
+        [DevExpress.Xpo.SizeAttribute(DevExpress.Xpo.SizeAttribute.Unlimited)]
         [DevExpress.Xpo.PersistentAttribute(@"Typed_Address")]
         public string Typed_Address {
             get {

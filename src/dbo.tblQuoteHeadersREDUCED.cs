@@ -76,9 +76,9 @@ namespace Database_Objects {
             }
         }
         /// <summary>
-        /// Unlike the full class there is no Size(-1) attribute here, so the schema XPO infers for
-        /// these notes differs from tblQuoteHeaders; keep both mappings in step if schema updates
-        /// are used.
+        /// Unlike the full class there is no SizeAttribute.Unlimited attribute here, so the schema
+        /// XPO infers for these notes differs from tblQuoteHeaders; keep both mappings in step if
+        /// schema updates are used.
         /// </summary>
         [DevExpress.Xpo.PersistentAttribute(@"Internal_Notes")]
         public string Internal_Notes {

@@ -64,7 +64,7 @@ namespace Database_Objects {
                 SetPropertyValue<string>("Product_Code", value);
             }
         }
-        [DevExpress.Xpo.SizeAttribute(-1)]
+        [DevExpress.Xpo.SizeAttribute(DevExpress.Xpo.SizeAttribute.Unlimited)]
         [DevExpress.Xpo.PersistentAttribute(@"Description")]
         public string Description {
             get {
@@ -118,7 +118,7 @@ namespace Database_Objects {
                 SetPropertyValue<double>("VAT_Amount", value);
             }
         }
-        [DevExpress.Xpo.SizeAttribute(-1)]
+        [DevExpress.Xpo.SizeAttribute(DevExpress.Xpo.SizeAttribute.Unlimited)]
         [DevExpress.Xpo.PersistentAttribute(@"Notes")]
         public string Notes {
             get {
@@ -128,7 +128,7 @@ namespace Database_Objects {
                 SetPropertyValue<string>("Notes", value);
             }
         }
-        [DevExpress.Xpo.SizeAttribute(-1)]
+        [DevExpress.Xpo.SizeAttribute(DevExpress.Xpo.SizeAttribute.Unlimited)]
         [DevExpress.Xpo.PersistentAttribute(@"Packing_Notes")]
         public string Packing_Notes {
             get {
@@ -138,7 +138,7 @@ namespace Database_Objects {
                 SetPropertyValue<string>("Packing_Notes", value);
             }
         }
-        [DevExpress.Xpo.SizeAttribute(-1)]
+        [DevExpress.Xpo.SizeAttribute(DevExpress.Xpo.SizeAttribute.Unlimited)]
         [DevExpress.Xpo.PersistentAttribute(@"External_Reference")]
         public string External_Reference {
             get {
@@ -257,7 +257,7 @@ namespace Database_Objects {
                 SetPropertyValue<int>("SOD_ID", value);
             }
         }
-        [DevExpress.Xpo.SizeAttribute(-1)]
+        [DevExpress.Xpo.SizeAttribute(DevExpress.Xpo.SizeAttribute.Unlimited)]
         [DevExpress.Xpo.PersistentAttribute(@"External_Notes")]
         public string External_Notes {
             get {

@@ -34,9 +34,10 @@ namespace Database_Objects {
 		}
 
 		/// <summary>
-		/// Size(-1) maps to an unlimited-length text column rather than the default string size.
+		/// SizeAttribute.Unlimited maps to an unlimited-length text column rather than the default
+		/// string size.
 		/// </summary>
-		[Size(-1), Persistent("Description")]
+		[Size(SizeAttribute.Unlimited), Persistent("Description")]
 		public string Description {
 			get => GetPropertyValue<string>(nameof(Description));
 			set => SetPropertyValue<string>(nameof(Description), value);

@@ -77,7 +77,7 @@ namespace Database_Objects
             set { SetPropertyValue<bool>("Period_Complete", value); }
         }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Period_Notes")]
         public string Period_Notes
         {

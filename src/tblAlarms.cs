@@ -104,9 +104,10 @@ namespace Database_Objects
         }
 
         /// <summary>
-        /// Size(-1) makes this an unlimited-length text column instead of the default string size.
+        /// SizeAttribute.Unlimited makes this an unlimited-length text column instead of the
+        /// default string size.
         /// </summary>
-        [Size(-1), Persistent("Alarm_Details")]
+        [Size(SizeAttribute.Unlimited), Persistent("Alarm_Details")]
         public string Alarm_Details
         {
             get

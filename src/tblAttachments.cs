@@ -115,9 +115,10 @@ namespace Database_Objects
         }
 
         /// <summary>
-        /// Size(-1) gives an unlimited-length binary column, so large files fit in the row.
+        /// SizeAttribute.Unlimited gives an unlimited-length binary column, so large files fit in
+        /// the row.
         /// </summary>
-        [Size(-1), Persistent("Attachment_File")]
+        [Size(SizeAttribute.Unlimited), Persistent("Attachment_File")]
         public byte[] Attachment_File
         {
             get

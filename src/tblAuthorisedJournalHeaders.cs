@@ -52,7 +52,7 @@ namespace Database_Objects
         /// <summary>
         /// Unlimited-length narrative column.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Narrative")]
         public string Narrative
         {

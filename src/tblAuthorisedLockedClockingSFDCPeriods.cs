@@ -301,16 +301,16 @@ namespace Database_Objects {
             set { SetPropertyValue<bool>("External_Ref_Required", value); }
         }
         /// <summary>
-        /// Size(-1) maps to an unlimited-length text column. Strings with no Size attribute get
-        /// XPO's default length instead.
+        /// SizeAttribute.Unlimited maps to an unlimited-length text column. Strings with no Size
+        /// attribute get XPO's default length instead.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Special_Requirements")]
         public string Special_Requirements {
             get { return GetPropertyValue<string>("Special_Requirements"); }
             set { SetPropertyValue<string>("Special_Requirements", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Other_Requirements")]
         public string Other_Requirements {
             get { return GetPropertyValue<string>("Other_Requirements"); }
@@ -375,7 +375,7 @@ namespace Database_Objects {
             get { return GetPropertyValue<DateTime>("Date"); }
             set { SetPropertyValue<DateTime>("Date", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Notes")]
         public string Notes {
             get { return GetPropertyValue<string>("Notes"); }
@@ -449,7 +449,7 @@ namespace Database_Objects {
         /// Session_ID is unlimited text and is not indexed here, so lookups by session scan the
         /// table.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Session_ID")]
         public string Session_ID {
             get { return GetPropertyValue<string>("Session_ID"); }
@@ -485,7 +485,7 @@ namespace Database_Objects {
             get { return GetPropertyValue<int>("No"); }
             set { SetPropertyValue<int>("No", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Description")]
         public string Description {
             get { return GetPropertyValue<string>("Description"); }
@@ -597,7 +597,7 @@ namespace Database_Objects {
             get { return GetPropertyValue<DateTime>("Period_End"); }
             set { SetPropertyValue<DateTime>("Period_End", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Description")]
         public string Description {
             get { return GetPropertyValue<string>("Description"); }
@@ -669,7 +669,7 @@ namespace Database_Objects {
         /// Each reason field sits beside its own quantity, and nothing here requires a reason when
         /// that quantity is non-zero.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"NC_Reason_Rejected")]
         public string NC_Reason_Rejected {
             get { return GetPropertyValue<string>("NC_Reason_Rejected"); }
@@ -680,7 +680,7 @@ namespace Database_Objects {
             get { return GetPropertyValue<double>("Qty_Scrapped"); }
             set { SetPropertyValue<double>("Qty_Scrapped", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"NC_Reason_Scrapped")]
         public string NC_Reason_Scrapped {
             get { return GetPropertyValue<string>("NC_Reason_Scrapped"); }
@@ -691,13 +691,13 @@ namespace Database_Objects {
             get { return GetPropertyValue<double>("Qty_Returned"); }
             set { SetPropertyValue<double>("Qty_Returned", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Reason_Returned")]
         public string Reason_Returned {
             get { return GetPropertyValue<string>("Reason_Returned"); }
             set { SetPropertyValue<string>("Reason_Returned", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Supplier_Action")]
         public string Supplier_Action {
             get { return GetPropertyValue<string>("Supplier_Action"); }

@@ -146,7 +146,7 @@ namespace Database_Objects
         /// Unlimited length, so full purchase order descriptions are kept.
         /// </summary>
         [Persistent("PO_Description")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string PO_Description
         {
             get

@@ -92,9 +92,9 @@ namespace Database_Objects
         }
 
         /// <summary>
-        /// Size(-1) lets a subject exceed the default string column length.
+        /// SizeAttribute.Unlimited lets a subject exceed the default string column length.
         /// </summary>
-        [Size(-1), Persistent("Communication_Subject")]
+        [Size(SizeAttribute.Unlimited), Persistent("Communication_Subject")]
         public string Communication_Subject
         {
             get
@@ -110,7 +110,7 @@ namespace Database_Objects
         /// <summary>
         /// Unlimited-length text; it may hold HTML or plain text depending on Is_HTML.
         /// </summary>
-        [Size(-1), Persistent("Communication_Content")]
+        [Size(SizeAttribute.Unlimited), Persistent("Communication_Content")]
         public string Communication_Content
         {
             get

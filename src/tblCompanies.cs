@@ -47,10 +47,11 @@ namespace Database_Objects
 
         private string _Company_Name;
         /// <summary>
-        /// Size(-1) maps the column to unlimited text. Without it, XPO limits a string column to
-        /// 100 characters, so a longer value would not fit if XPO created the schema.
+        /// SizeAttribute.Unlimited maps the column to unlimited text. Without it, XPO limits a
+        /// string column to 100 characters, so a longer value would not fit if XPO created the
+        /// schema.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Company_Name")]
         public string Company_Name
         {
@@ -392,7 +393,7 @@ namespace Database_Objects
         }
 
         private string _ISO_Notes;
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"ISO_Notes")]
         public string ISO_Notes
         {
@@ -553,7 +554,7 @@ namespace Database_Objects
         }
 
         private string _Notes;
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Notes")]
         public string Notes
         {
@@ -562,7 +563,7 @@ namespace Database_Objects
         }
 
         private string _External_Quotation_Notes;
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"External_Quotation_Notes")]
         public string External_Quotation_Notes
         {
@@ -1050,7 +1051,7 @@ namespace Database_Objects
         }
 
         private string _Special_Requirements;
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Special_Requirements")]
         public string Special_Requirements
         {
@@ -1059,7 +1060,7 @@ namespace Database_Objects
         }
 
         private string _Other_Requirements;
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Other_Requirements")]
         public string Other_Requirements
         {
@@ -1237,11 +1238,11 @@ namespace Database_Objects
         }
 
         /// <summary>
-        /// Size(-1) lets this column hold text of any length. The value is stored exactly as
-        /// assigned.
+        /// SizeAttribute.Unlimited lets this column hold text of any length. The value is stored
+        /// exactly as assigned.
         /// </summary>
         private string _Web_Password;
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Web_Password")]
         public string Web_Password
         {
@@ -1298,7 +1299,7 @@ namespace Database_Objects
         /// Route card notes use unlimited text like the other notes fields, so long content is not
         /// cut off at 100 characters.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Route_Card_Notes")]
         public string Route_Card_Notes
         {

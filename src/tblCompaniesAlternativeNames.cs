@@ -26,7 +26,7 @@ namespace Database_Objects {
 			set { SetPropertyValue<int>("Company_ID", value); }
         }
         [Persistent("Alternative_Name")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Alternative_Name
         {
 			get { return GetPropertyValue<string>("Alternative_Name"); }

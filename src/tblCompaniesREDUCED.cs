@@ -101,11 +101,11 @@ namespace Database_Objects {
             }
         }
         /// <summary>
-        /// Size(-1) maps to an unlimited-length text column. Unsized string properties get XPO's
-        /// default length of 100 characters, and longer values fail or are cut off depending on the
-        /// database.
+        /// SizeAttribute.Unlimited maps to an unlimited-length text column. Unsized string
+        /// properties get XPO's default length of 100 characters, and longer values fail or are cut
+        /// off depending on the database.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Notes")]
         public string Notes {
             get {
@@ -415,7 +415,7 @@ namespace Database_Objects {
                 SetPropertyValue<int>("Actioned_By", value);
             }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Reason")]
         public string Reason {
             get {
@@ -723,7 +723,7 @@ namespace Database_Objects {
                 SetPropertyValue<bool>("Main_Contact", value);
             }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Notes")]
         public string Notes {
             get {

@@ -33,14 +33,14 @@ namespace Database_Objects {
 			set { SetPropertyValue<System.DateTime>("Release_Date", value); }
         }
         [Persistent("Filename")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Filename
         {
 			get { return GetPropertyValue<string>("Filename"); }
 			set { SetPropertyValue<string>("Filename", value); }
         }
         [Persistent("Release_Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Release_Notes
         {
 			get { return GetPropertyValue<string>("Release_Notes"); }
@@ -51,7 +51,7 @@ namespace Database_Objects {
         /// full contents.
         /// </summary>
         [Persistent("File")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public byte[] File
         {
 			get { return GetPropertyValue<byte[]>("File"); }

@@ -49,21 +49,21 @@ namespace Database_Objects {
 			set { SetPropertyValue<System.DateTime>("Date", value); }
         }
         [Persistent("Title")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Title
         {
 			get { return GetPropertyValue<string>("Title"); }
 			set { SetPropertyValue<string>("Title", value); }
         }
         [Persistent("Body")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Body
         {
 			get { return GetPropertyValue<string>("Body"); }
 			set { SetPropertyValue<string>("Body", value); }
         }
         [Persistent("Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notes
         {
 			get { return GetPropertyValue<string>("Notes"); }

@@ -29,14 +29,14 @@ namespace Database_Objects {
 			set { SetPropertyValue<System.DateTime>("Date_Created", value); }
         }
         [Persistent("Section")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Section
         {
 			get { return GetPropertyValue<string>("Section"); }
 			set { SetPropertyValue<string>("Section", value); }
         }
         [Persistent("Document")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Document
         {
 			get { return GetPropertyValue<string>("Document"); }

@@ -60,9 +60,9 @@ namespace Database_Objects
         public int Authorised_By { get { return GetPropertyValue<int>("Authorised_By"); } set { SetPropertyValue<int>("Authorised_By", value); } }
 
         /// <summary>
-        /// Size(-1) keeps long notes from being truncated.
+        /// SizeAttribute.Unlimited keeps long notes from being truncated.
         /// </summary>
-        [Persistent("Notes"), Size(-1)]
+        [Persistent("Notes"), Size(SizeAttribute.Unlimited)]
         public string Notes { get { return GetPropertyValue<string>("Notes"); } set { SetPropertyValue<string>("Notes", value); }}
     }
 }

@@ -94,7 +94,7 @@ namespace Database_Objects
         /// <summary>
         /// Unlimited-length column, so long descriptions are kept in full.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Description")]
         public string Description
         {
@@ -111,7 +111,7 @@ namespace Database_Objects
         /// <summary>
         /// PO_No is unlimited length, because one field may hold several order references.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("PO_No")]
         public string PO_No
         {
@@ -640,7 +640,7 @@ namespace Database_Objects
         /// <summary>
         /// The three notes columns are unlimited length, so text is not cut off.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Internal_Notes")]
         public string Internal_Notes
         {
@@ -654,7 +654,7 @@ namespace Database_Objects
             }
         }
     
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("External_Notes")]
         public string External_Notes
         {
@@ -668,7 +668,7 @@ namespace Database_Objects
             }
         }
     
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("QA_Notes")]
         public string QA_Notes
         {

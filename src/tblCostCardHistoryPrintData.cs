@@ -75,9 +75,10 @@ namespace Database_Objects
         }
     
         /// <summary>
-        /// Size(-1) gives this column unlimited length so that long notes are not truncated.
+        /// SizeAttribute.Unlimited gives this column unlimited length so that long notes are not
+        /// truncated.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Notes")]
         public string Notes
         {

@@ -118,10 +118,10 @@ namespace Database_Objects
         }
     
         /// <summary>
-        /// Size(-1) maps the column to unlimited-length text instead of XPO's default string
-        /// length.
+        /// SizeAttribute.Unlimited maps the column to unlimited-length text instead of XPO's
+        /// default string length.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Despatch_Notes")]
         public string Despatch_Notes
         {

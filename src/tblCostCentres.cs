@@ -20,9 +20,10 @@ namespace Database_Objects {
             set { SetPropertyValue<String>("CC_Code", value); }
         }
         /// <summary>
-        /// Size(-1) maps to an unlimited-length text column, so long descriptions are not cut off.
+        /// SizeAttribute.Unlimited maps to an unlimited-length text column, so long descriptions
+        /// are not cut off.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Description")]
         public String Description {
             get { return GetPropertyValue<String>("Description"); }

@@ -59,7 +59,7 @@ namespace Database_Objects
             set { SetPropertyValue<int>("Line_No", value); }
         }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Description")]
         public string Description
         {
@@ -70,7 +70,7 @@ namespace Database_Objects
         /// <summary>
         /// Unlimited-length text column. The formula text is stored here as it is and not parsed.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Formula")]
         public string Formula
         {

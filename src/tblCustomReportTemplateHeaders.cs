@@ -41,7 +41,7 @@ namespace Database_Objects
         /// <summary>
         /// Unlimited-length title column.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Report_Title")]
         public string Report_Title
         {

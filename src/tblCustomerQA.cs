@@ -54,9 +54,9 @@ namespace Database_Objects {
             set { SetPropertyValue<Boolean>("External_Ref_Required", value); }
         }
         /// <summary>
-        /// Size(-1) gives an unlimited-length text column for free-form notes.
+        /// SizeAttribute.Unlimited gives an unlimited-length text column for free-form notes.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"QA_Notes")]
         public String QA_Notes {
             get { return GetPropertyValue<String>("QA_Notes"); }

@@ -20,7 +20,7 @@ namespace Database_Objects {
 		/// <summary>
 		/// Setting is unlimited-length text, so this column cannot be indexed as a plain key.
 		/// </summary>
-		[Size(-1), Persistent("Setting")]
+		[Size(SizeAttribute.Unlimited), Persistent("Setting")]
 		public string Setting {
 			get => GetPropertyValue<string>(nameof(Setting));
 			set => SetPropertyValue<string>(nameof(Setting), value);

@@ -46,9 +46,9 @@ namespace Database_Objects {
             set { SetPropertyValue<DateTime>("Date_Created", value); }
         }
         /// <summary>
-        /// Size(-1) allows an unlimited-length body.
+        /// SizeAttribute.Unlimited allows an unlimited-length body.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Email_Body")]
         public String Email_Body {
             get { return GetPropertyValue<String>("Email_Body"); }

@@ -39,31 +39,31 @@ namespace Database_Objects {
         /// addresses.
         /// </summary>
         [Persistent(@"To")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public String To {
             get { return GetPropertyValue<String>("To"); }
             set { SetPropertyValue<String>("To", value); }
         }
         [Persistent(@"CC")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public String CC {
             get { return GetPropertyValue<String>("CC"); }
             set { SetPropertyValue<String>("CC", value); }
         }
         [Persistent(@"BCC")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public String BCC {
             get { return GetPropertyValue<String>("BCC"); }
             set { SetPropertyValue<String>("BCC", value); }
         }
         [Persistent(@"Subject")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public String Subject {
             get { return GetPropertyValue<String>("Subject"); }
             set { SetPropertyValue<String>("Subject", value); }
         }
         [Persistent(@"Body")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public String Body {
             get { return GetPropertyValue<String>("Body"); }
             set { SetPropertyValue<String>("Body", value); }
@@ -88,7 +88,7 @@ namespace Database_Objects {
             set { SetPropertyValue<DateTime>("Date_Sent", value); }
         }
         [Persistent(@"Last_Error")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public String Last_Error {
             get { return GetPropertyValue<String>("Last_Error"); }
             set { SetPropertyValue<String>("Last_Error", value); }
@@ -124,7 +124,7 @@ namespace Database_Objects {
             get { return GetPropertyValue<Int32>("MML_ID"); }
             set { SetPropertyValue<Int32>("MML_ID", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"MML_Description")]
         public String MML_Description {
             get { return GetPropertyValue<String>("MML_Description"); }

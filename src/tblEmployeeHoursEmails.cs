@@ -77,7 +77,7 @@ namespace Database_Objects {
             get { return GetPropertyValue<String>("Email_Address"); }
             set { SetPropertyValue<String>("Email_Address", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Subject")]
         public String Subject {
             get { return GetPropertyValue<String>("Subject"); }
@@ -108,7 +108,7 @@ namespace Database_Objects {
             get { return GetPropertyValue<String>("Status"); }
             set { SetPropertyValue<String>("Status", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Failure_Reason")]
         public String Failure_Reason {
             get { return GetPropertyValue<String>("Failure_Reason"); }
@@ -123,7 +123,7 @@ namespace Database_Objects {
             get { return GetPropertyValue<Double>("Total_Hours"); }
             set { SetPropertyValue<Double>("Total_Hours", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent(@"Special_Notes")]
         public String Special_Notes {
             get { return GetPropertyValue<String>("Special_Notes"); }

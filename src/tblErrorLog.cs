@@ -69,8 +69,8 @@ namespace Database_Objects
         }
     
         /// <summary>
-        /// Error uses XPO's default string size, unlike the Size(-1) columns, so a long message may
-        /// not fit the column.
+        /// Error uses XPO's default string size, unlike the SizeAttribute.Unlimited columns, so a
+        /// long message may not fit the column.
         /// </summary>
         [Persistent("Error")]
         public string Error

@@ -56,10 +56,10 @@ namespace Database_Objects {
             set { SetPropertyValue<DateTime>("Posted_On", value); }
         }
         /// <summary>
-        /// Size(-1) maps to an unlimited-length text column, so Narrative is not cut to XPO's
-        /// default string size.
+        /// SizeAttribute.Unlimited maps to an unlimited-length text column, so Narrative is not cut
+        /// to XPO's default string size.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Narrative {
             get { return GetPropertyValue<string>("Narrative"); }
             set { SetPropertyValue<string>("Narrative", value); }

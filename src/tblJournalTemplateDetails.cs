@@ -56,7 +56,7 @@ namespace Database_Objects {
         /// <summary>
         /// Unlimited-length text column.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Narrative {
             get { return GetPropertyValue<string>("Narrative"); }
             set { SetPropertyValue<string>("Narrative", value); }

@@ -28,7 +28,7 @@ namespace Database_Objects {
             get { return GetPropertyValue<int>("No"); }
             set { SetPropertyValue<int>("No", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Narrative {
             get { return GetPropertyValue<string>("Narrative"); }
             set { SetPropertyValue<string>("Narrative", value); }

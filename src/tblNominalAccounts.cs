@@ -66,7 +66,7 @@ namespace Database_Objects {
         /// <summary>
         /// Unlimited-length text column.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notes {
             get { return GetPropertyValue<string>("Notes"); }
             set { SetPropertyValue<string>("Notes", value); }

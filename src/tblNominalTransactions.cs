@@ -117,7 +117,7 @@ namespace Database_Objects {
         /// <summary>
         /// Description, Reason_On_Hold, CCP_Name and Notes map to unlimited-length text columns.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Description {
             get { return GetPropertyValue<string>("Description"); }
             set { SetPropertyValue<string>("Description", value); }
@@ -174,7 +174,7 @@ namespace Database_Objects {
             get { return GetPropertyValue<bool>("Invoice_On_Hold"); }
             set { SetPropertyValue<bool>("Invoice_On_Hold", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Reason_On_Hold {
             get { return GetPropertyValue<string>("Reason_On_Hold"); }
             set { SetPropertyValue<string>("Reason_On_Hold", value); }
@@ -183,12 +183,12 @@ namespace Database_Objects {
             get { return GetPropertyValue<double>("Invoice_Qty"); }
             set { SetPropertyValue<double>("Invoice_Qty", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string CCP_Name {
             get { return GetPropertyValue<string>("CCP_Name"); }
             set { SetPropertyValue<string>("CCP_Name", value); }
         }
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notes {
             get { return GetPropertyValue<string>("Notes"); }
             set { SetPropertyValue<string>("Notes", value); }

@@ -206,9 +206,10 @@ namespace Database_Objects
         }
 
         /// <summary>
-        /// Size(-1) maps to an unlimited-length text column, so long descriptions are not cut off.
+        /// SizeAttribute.Unlimited maps to an unlimited-length text column, so long descriptions
+        /// are not cut off.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Description")]
         public string Description
         {
@@ -305,7 +306,7 @@ namespace Database_Objects
         /// Unlimited length, like the other free-text columns. It is read together with
         /// Invoice_On_Hold.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Reason_On_Hold")]
         public string Reason_On_Hold
         {
@@ -320,7 +321,7 @@ namespace Database_Objects
             set { SetPropertyValue<double>("Invoice_Qty", value); }
         }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("CCP_Name")]
         public string CCP_Name
         {
@@ -328,7 +329,7 @@ namespace Database_Objects
             set { SetPropertyValue<string>("CCP_Name", value); }
         }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Notes")]
         public string Notes
         {

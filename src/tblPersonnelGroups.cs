@@ -55,7 +55,7 @@ namespace Database_Objects
         /// <summary>
         /// Unlimited-length description column.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Group_Description")]
         public string Group_Description
         {

@@ -155,10 +155,11 @@ namespace Database_Objects
         }
 
         /// <summary>
-        /// Size(-1) maps to an unlimited-length text column, so notes are not truncated.
+        /// SizeAttribute.Unlimited maps to an unlimited-length text column, so notes are not
+        /// truncated.
         /// </summary>
         [Persistent("Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notes
         {
             get

@@ -134,7 +134,7 @@ namespace Database_Objects
         /// Unlimited length, so long reasons are kept whole.
         /// </summary>
         [Persistent("Reason_For_Enhancement")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Reason_For_Enhancement
         {
             get

@@ -51,7 +51,7 @@ namespace Database_Objects {
         }
         string fDescription;
         [Persistent("Description")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Description {
             get { return fDescription; }
             set { SetPropertyValue("Description", ref fDescription, value); }
@@ -96,14 +96,14 @@ namespace Database_Objects {
         }
         string fNotes;
         [Persistent("Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notes {
             get { return fNotes; }
             set { SetPropertyValue("Notes", ref fNotes, value); }
         }
         string fExternal_Reference;
         [Persistent("External_Reference")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string External_Reference {
             get { return fExternal_Reference; }
             set { SetPropertyValue("External_Reference", ref fExternal_Reference, value); }
@@ -143,7 +143,7 @@ namespace Database_Objects {
         }
         string fSection_Header;
         [Persistent("Section_Header")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Section_Header {
             get { return fSection_Header; }
             set { SetPropertyValue("Section_Header", ref fSection_Header, value); }

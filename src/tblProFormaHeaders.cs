@@ -135,14 +135,14 @@ namespace Database_Objects {
         }
         string fInternal_Notes;
         [Persistent("Internal_Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Internal_Notes {
             get { return fInternal_Notes; }
             set { SetPropertyValue("Internal_Notes", ref fInternal_Notes, value); }
         }
         string fExternal_Notes;
         [Persistent("External_Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string External_Notes {
             get { return fExternal_Notes; }
             set { SetPropertyValue("External_Notes", ref fExternal_Notes, value); }
@@ -193,7 +193,7 @@ namespace Database_Objects {
         }
         string fTyped_Address;
         [Persistent("Typed_Address")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Typed_Address {
             get { return fTyped_Address; }
             set { SetPropertyValue("Typed_Address", ref fTyped_Address, value); }

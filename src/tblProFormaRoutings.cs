@@ -44,7 +44,7 @@ namespace Database_Objects {
         }
         string fDescription;
         [Persistent("Description")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Description {
             get { return fDescription; }
             set { SetPropertyValue("Description", ref fDescription, value); }

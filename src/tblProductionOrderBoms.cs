@@ -59,9 +59,10 @@ namespace Database_Objects
       }
 
       /// <summary>
-      /// Size(-1) maps to an unlimited text column, so long descriptions are not truncated.
+      /// SizeAttribute.Unlimited maps to an unlimited text column, so long descriptions are not
+      /// truncated.
       /// </summary>
-      [Size(-1)]
+      [Size(SizeAttribute.Unlimited)]
       [Persistent("Req_Product_Description")]
       public string Req_Product_Description {
          get { return GetPropertyValue<string>("Req_Product_Description"); }
@@ -103,14 +104,14 @@ namespace Database_Objects
          set { SetPropertyValue<string>("Type", value); }
       }
 
-      [Size(-1)]
+      [Size(SizeAttribute.Unlimited)]
       [Persistent("Notes")]
       public string Notes {
          get { return GetPropertyValue<string>("Notes"); }
          set { SetPropertyValue<string>("Notes", value); }
       }
 
-      [Size(-1)]
+      [Size(SizeAttribute.Unlimited)]
       [Persistent("External_Notes")]
       public string External_Notes {
          get { return GetPropertyValue<string>("External_Notes"); }
@@ -418,14 +419,14 @@ namespace Database_Objects
          set { SetPropertyValue<int>("Stage", value); }
       }
 
-      [Size(-1)]
+      [Size(SizeAttribute.Unlimited)]
       [Persistent("Description")]
       public string Description {
          get { return GetPropertyValue<string>("Description"); }
          set { SetPropertyValue<string>("Description", value); }
       }
 
-      [Size(-1)]
+      [Size(SizeAttribute.Unlimited)]
       [Persistent("Notes")]
       public string Notes {
          get { return GetPropertyValue<string>("Notes"); }
@@ -675,7 +676,7 @@ public partial class tblSalesOrderDetailsRoutingHeaders : XPBaseObject {
 		set { SetPropertyValue<string>("Product_Code", value); }
 	}
 
-	[Size(-1)]
+	[Size(SizeAttribute.Unlimited)]
 	[Persistent("Description")]
 	public string Description { 
 		get { return GetPropertyValue<string>("Description"); }
@@ -697,21 +698,21 @@ public partial class tblSalesOrderDetailsRoutingHeaders : XPBaseObject {
 		set { SetPropertyValue<double>("Man_Qty", value); }
 	}
 
-	[Size(-1)]
+	[Size(SizeAttribute.Unlimited)]
 	[Persistent("Internal_Notes")]
 	public string Internal_Notes { 
 		get { return GetPropertyValue<string>("Internal_Notes"); }
 		set { SetPropertyValue<string>("Internal_Notes", value); }
 	}
 
-	[Size(-1)]
+	[Size(SizeAttribute.Unlimited)]
 	[Persistent("External_Notes")]
 	public string External_Notes { 
 		get { return GetPropertyValue<string>("External_Notes"); }
 		set { SetPropertyValue<string>("External_Notes", value); }
 	}
 
-	[Size(-1)]
+	[Size(SizeAttribute.Unlimited)]
 	[Persistent("QA_Notes")]
 	public string QA_Notes { 
 		get { return GetPropertyValue<string>("QA_Notes"); }
@@ -750,7 +751,7 @@ public partial class tblSalesOrderDetailsRoutingHeaders : XPBaseObject {
 		set { SetPropertyValue<string>("Issue_Level", value); }
 	}
 
-	[Size(-1)]
+	[Size(SizeAttribute.Unlimited)]
 	[Persistent("External_Reference")]
 	public string External_Reference { 
 		get { return GetPropertyValue<string>("External_Reference"); }

@@ -53,7 +53,7 @@ namespace Database_Objects
         [Persistent("Error_Class")]
         public string Error_Class { get { return GetPropertyValue<string>("Error_Class"); } set { SetPropertyValue<string>("Error_Class", value); }}
 
-        [Persistent("Notes"), Size(-1)]
+        [Persistent("Notes"), Size(SizeAttribute.Unlimited)]
         public string Notes { get { return GetPropertyValue<string>("Notes"); } set { SetPropertyValue<string>("Notes", value); }}
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace Database_Objects
         [Persistent("Raised_By")]
         public int Raised_By { get { return GetPropertyValue<int>("Raised_By"); } set { SetPropertyValue<int>("Raised_By", value); } }
 
-        [Persistent("Action"), Size(-1)]
+        [Persistent("Action"), Size(SizeAttribute.Unlimited)]
         public string Action { get { return GetPropertyValue<string>("Action"); } set { SetPropertyValue<string>("Action", value); }}
 
         /// <summary>

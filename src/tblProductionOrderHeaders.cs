@@ -139,11 +139,11 @@ namespace Database_Objects
 		}
 
 		/// <summary>
-		/// Size(-1) maps to an unlimited-length text column. Without it XPO's default string length
-		/// would cut long notes short.
+		/// SizeAttribute.Unlimited maps to an unlimited-length text column. Without it XPO's
+		/// default string length would cut long notes short.
 		/// </summary>
 		[Persistent("Notes")]
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 		public string Notes
 		{
 			get { return GetPropertyValue<string>("Notes"); }
@@ -251,10 +251,10 @@ namespace Database_Objects
 		}
 
 		/// <summary>
-		/// Size(-1), as on Notes, keeps these free-text fields from being cut to the default string
-		/// length.
+		/// SizeAttribute.Unlimited, as on Notes, keeps these free-text fields from being cut to the
+		/// default string length.
 		/// </summary>
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 		[Persistent("Internal_Notes")]
 		public string Internal_Notes
 		{
@@ -262,7 +262,7 @@ namespace Database_Objects
 			set { SetPropertyValue<string>("Internal_Notes", value); }
 		}
 
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 		[Persistent("External_Notes")]
 		public string External_Notes
 		{
@@ -270,7 +270,7 @@ namespace Database_Objects
 			set { SetPropertyValue<string>("External_Notes", value); }
 		}
 
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 		[Persistent("QA_Notes")]
 		public string QA_Notes
 		{
@@ -299,7 +299,7 @@ namespace Database_Objects
 			set { SetPropertyValue<string>("Issued_By", value); }
 		}
 
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 		[Persistent("Non_Productive_Description")]
 		public string Non_Productive_Description
 		{
@@ -487,7 +487,7 @@ namespace Database_Objects
 			set { SetPropertyValue<int>("Stage", value); }
 		}
 
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 		[Persistent("Description")]
 		public string Description
 		{
@@ -600,7 +600,7 @@ namespace Database_Objects
 			set { SetPropertyValue<int>("Stage", value); }
 		}
 
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 		[Persistent("Description")]
 		public string Description
 		{
@@ -608,7 +608,7 @@ namespace Database_Objects
 			set { SetPropertyValue<string>("Description", value); }
 		}
 
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 		[Persistent("Notes")]
 		public string Notes
 		{

@@ -67,7 +67,7 @@ namespace Database_Objects
         }
 
         [Persistent("Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notes
         {
             get

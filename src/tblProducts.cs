@@ -36,12 +36,12 @@ namespace Database_Objects {
             set { SetPropertyValue<string>("Product_Code", value); }
         }
         /// <summary>
-        /// Size(-1) maps this column as unlimited-length text. Other string columns without a Size
-        /// attribute get XPO's default length when XPO creates the schema, so long text in them can
-        /// fail to save.
+        /// SizeAttribute.Unlimited maps this column as unlimited-length text. Other string columns
+        /// without a Size attribute get XPO's default length when XPO creates the schema, so long
+        /// text in them can fail to save.
         /// </summary>
         [Persistent("Full_Description")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Full_Description {
             get { return GetPropertyValue<string>("Full_Description"); }
             set { SetPropertyValue<string>("Full_Description", value); }
@@ -62,7 +62,7 @@ namespace Database_Objects {
             set { SetPropertyValue<string>("Barcode", value); }
         }
         [Persistent("Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notes {
             get { return GetPropertyValue<string>("Notes"); }
             set { SetPropertyValue<string>("Notes", value); }
@@ -341,7 +341,7 @@ namespace Database_Objects {
             set { SetPropertyValue<string>("Req_Product_Code", value); }
         }
         [Persistent("Req_Product_Description")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Req_Product_Description {
             get { return GetPropertyValue<string>("Req_Product_Description"); }
             set { SetPropertyValue<string>("Req_Product_Description", value); }
@@ -375,13 +375,13 @@ namespace Database_Objects {
             set { SetPropertyValue<string>("Type", value); }
         }
         [Persistent("Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notes {
             get { return GetPropertyValue<string>("Notes"); }
             set { SetPropertyValue<string>("Notes", value); }
         }
         [Persistent("External_Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string External_Notes {
             get { return GetPropertyValue<string>("External_Notes"); }
             set { SetPropertyValue<string>("External_Notes", value); }
@@ -550,13 +550,13 @@ namespace Database_Objects {
             set { SetPropertyValue<string>("Issue_Level", value); }
         }
         [Persistent("Full_Description")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Full_Description {
             get { return GetPropertyValue<string>("Full_Description"); }
             set { SetPropertyValue<string>("Full_Description", value); }
         }
         [Persistent("Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notes {
             get { return GetPropertyValue<string>("Notes"); }
             set { SetPropertyValue<string>("Notes", value); }

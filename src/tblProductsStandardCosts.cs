@@ -35,7 +35,7 @@ namespace Database_Objects {
 			set { SetPropertyValue<string>("Anaylsis_Code", value); }
         }
         [Persistent("Description")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Description
         {
 			get { return GetPropertyValue<string>("Description"); }

@@ -90,7 +90,7 @@ namespace Database_Objects {
         }
         string fNotes;
         [Persistent("Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notes {
             get { return fNotes; }
             set { SetPropertyValue("Notes", ref fNotes, value); }

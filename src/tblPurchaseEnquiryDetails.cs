@@ -62,21 +62,21 @@ namespace Database_Objects {
         }
         string fDescription;
         [Persistent("Description")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Description {
             get { return fDescription; }
             set { SetPropertyValue("Description", ref fDescription, value); }
         }
         string fInternal_Notes;
         [Persistent("Internal_Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Internal_Notes {
             get { return fInternal_Notes; }
             set { SetPropertyValue("Internal_Notes", ref fInternal_Notes, value); }
         }
         string fExternal_Notes;
         [Persistent("External_Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string External_Notes {
             get { return fExternal_Notes; }
             set { SetPropertyValue("External_Notes", ref fExternal_Notes, value); }
@@ -146,7 +146,7 @@ namespace Database_Objects {
         }
         string fFor_Product;
         [Persistent("For_Product")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string For_Product {
             get { return fFor_Product; }
             set { SetPropertyValue("For_Product", ref fFor_Product, value); }

@@ -54,18 +54,18 @@ namespace Database_Objects {
         }
 
         /// <summary>
-        /// Size(-1) maps to an unlimited-length text column. String properties without a Size
-        /// attribute get XPO's default length of 100, and longer values fail or are cut off when
-        /// saved.
+        /// SizeAttribute.Unlimited maps to an unlimited-length text column. String properties
+        /// without a Size attribute get XPO's default length of 100, and longer values fail or are
+        /// cut off when saved.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Header_Notes")]
         public string Header_Notes {
             get { return GetPropertyValue<string>("Header_Notes"); }
             set { SetPropertyValue<string>("Header_Notes", value); }
         }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Footer_Notes")]
         public string Footer_Notes {
             get { return GetPropertyValue<string>("Footer_Notes"); }
@@ -454,9 +454,9 @@ namespace Database_Objects {
         }
 
         /// <summary>
-        /// This column has unlimited length, like the other Size(-1) note columns.
+        /// This column has unlimited length, like the other SizeAttribute.Unlimited note columns.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Non_Stock_Part_Description")]
         public string Non_Stock_Part_Description {
             get { return GetPropertyValue<string>("Non_Stock_Part_Description"); }
@@ -479,28 +479,28 @@ namespace Database_Objects {
             set { SetPropertyValue<string>("Issue_Level", value); }
         }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Internal_Notes")]
         public string Internal_Notes {
             get { return GetPropertyValue<string>("Internal_Notes"); }
             set { SetPropertyValue<string>("Internal_Notes", value); }
         }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("External_Notes")]
         public string External_Notes {
             get { return GetPropertyValue<string>("External_Notes"); }
             set { SetPropertyValue<string>("External_Notes", value); }
         }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Instruction_Notes")]
         public string Instruction_Notes {
             get { return GetPropertyValue<string>("Instruction_Notes"); }
             set { SetPropertyValue<string>("Instruction_Notes", value); }
         }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Specification")]
         public string Specification {
             get { return GetPropertyValue<string>("Specification"); }

@@ -39,7 +39,7 @@ namespace Database_Objects {
 			set => SetPropertyValue<int>(nameof(CCP_ID), value);
 		}
 
-		[Size(-1), Persistent("Notes")]
+		[Size(SizeAttribute.Unlimited), Persistent("Notes")]
 		public string Notes {
 			get => GetPropertyValue<string>(nameof(Notes));
 			set => SetPropertyValue<string>(nameof(Notes), value);

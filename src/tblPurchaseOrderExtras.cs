@@ -15,7 +15,7 @@ namespace Database_Objects
         [Key(autoGenerate: true), Persistent("ID")]
         public int ID {  get { return GetPropertyValue<int>("ID"); } set { SetPropertyValue<int>("ID", value); }}
 
-        [Persistent("Description"), Size(-1)]
+        [Persistent("Description"), Size(SizeAttribute.Unlimited)]
         public string Description { get { return GetPropertyValue<string>("Description"); } set { SetPropertyValue<string>("Description", value); }}
 
         /// <summary>

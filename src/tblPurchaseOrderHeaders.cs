@@ -80,25 +80,25 @@ namespace Database_Objects
         }
 
         /// <summary>
-        /// Size(-1) maps to an unlimited-length text column, such as nvarchar(max) on SQL Server.
-        /// Without it, XPO uses its default string length and would cut longer notes when the
-        /// schema is generated.
+        /// SizeAttribute.Unlimited maps to an unlimited-length text column, such as nvarchar(max)
+        /// on SQL Server. Without it, XPO uses its default string length and would cut longer notes
+        /// when the schema is generated.
         /// </summary>
-        [Size(-1), Persistent("External_Notes")]
+        [Size(SizeAttribute.Unlimited), Persistent("External_Notes")]
         public string External_Notes
         {
             get { return GetPropertyValue<string>("External_Notes"); }
             set { SetPropertyValue<string>("External_Notes", value); }
         }
 
-        [Size(-1), Persistent("Internal_Notes")]
+        [Size(SizeAttribute.Unlimited), Persistent("Internal_Notes")]
         public string Internal_Notes
         {
             get { return GetPropertyValue<string>("Internal_Notes"); }
             set { SetPropertyValue<string>("Internal_Notes", value); }
         }
 
-        [Size(-1), Persistent("Supplier_Reference")]
+        [Size(SizeAttribute.Unlimited), Persistent("Supplier_Reference")]
         public string Supplier_Reference
         {
             get { return GetPropertyValue<string>("Supplier_Reference"); }
@@ -186,7 +186,7 @@ namespace Database_Objects
         /// The delivery address is stored as one unlimited text field, not split into separate
         /// address parts.
         /// </summary>
-        [Size(-1), Persistent("Delivery_Address")]
+        [Size(SizeAttribute.Unlimited), Persistent("Delivery_Address")]
         public string Delivery_Address
         {
             get { return GetPropertyValue<string>("Delivery_Address"); }
@@ -469,7 +469,7 @@ namespace Database_Objects
             set { SetPropertyValue<string>("Currency", value); }
         }
 
-        [Size(-1), Persistent("Return_Notes")]
+        [Size(SizeAttribute.Unlimited), Persistent("Return_Notes")]
         public string Return_Notes
         {
             get { return GetPropertyValue<string>("Return_Notes"); }

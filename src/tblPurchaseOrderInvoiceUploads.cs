@@ -39,7 +39,7 @@ namespace Database_Objects {
 			set { SetPropertyValue<System.DateTime>("Date_Submitted", value); }
         }
         [Persistent("Filename")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Filename
         {
 			get { return GetPropertyValue<string>("Filename"); }

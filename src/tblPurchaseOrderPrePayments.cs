@@ -146,7 +146,7 @@ namespace Database_Objects
         /// Unlimited length, so long descriptions are not truncated.
         /// </summary>
         [Persistent("Description")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Description
         {
             get

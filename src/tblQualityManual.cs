@@ -84,10 +84,10 @@ namespace Database_Objects
         }
         
         /// <summary>
-        /// Size -1 gives unlimited text; the same applies to Filename, Reason_For_Change,
-        /// Document_Title and Old_Ref.
+        /// SizeAttribute.Unlimited gives unlimited text; the same applies to Filename,
+        /// Reason_For_Change, Document_Title and Old_Ref.
         /// </summary>
-        [SizeAttribute(-1), PersistentAttribute("Description")]
+        [SizeAttribute(SizeAttribute.Unlimited), PersistentAttribute("Description")]
         public string Description
         {
             get
@@ -100,7 +100,7 @@ namespace Database_Objects
             }
         }
         
-        [SizeAttribute(-1), PersistentAttribute("Filename")]
+        [SizeAttribute(SizeAttribute.Unlimited), PersistentAttribute("Filename")]
         public string Filename
         {
             get
@@ -172,7 +172,7 @@ namespace Database_Objects
             }
         }
         
-        [SizeAttribute(-1), PersistentAttribute("Reason_For_Change")]
+        [SizeAttribute(SizeAttribute.Unlimited), PersistentAttribute("Reason_For_Change")]
         public string Reason_For_Change
         {
             get
@@ -224,7 +224,7 @@ namespace Database_Objects
             }
         }
         
-        [SizeAttribute(-1), PersistentAttribute("Document_Title")]
+        [SizeAttribute(SizeAttribute.Unlimited), PersistentAttribute("Document_Title")]
         public string Document_Title
         {
             get
@@ -267,7 +267,7 @@ namespace Database_Objects
             }
         }
         
-        [SizeAttribute(-1), PersistentAttribute("Old_Ref")]
+        [SizeAttribute(SizeAttribute.Unlimited), PersistentAttribute("Old_Ref")]
         public string Old_Ref
         {
             get

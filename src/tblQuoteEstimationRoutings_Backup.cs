@@ -89,9 +89,10 @@ namespace Database_Objects
         }
         
         /// <summary>
-        /// Size -1 maps to an unlimited-length text column, so no length truncation applies here.
+        /// SizeAttribute.Unlimited maps to an unlimited-length text column, so no length truncation
+        /// applies here.
         /// </summary>
-        [SizeAttribute(-1), PersistentAttribute("Description")]
+        [SizeAttribute(SizeAttribute.Unlimited), PersistentAttribute("Description")]
         public string Description
         {
             get
@@ -107,7 +108,7 @@ namespace Database_Objects
         /// <summary>
         /// Unlimited length like Description.
         /// </summary>
-        [SizeAttribute(-1), PersistentAttribute("Notes")]
+        [SizeAttribute(SizeAttribute.Unlimited), PersistentAttribute("Notes")]
         public string Notes
         {
             get

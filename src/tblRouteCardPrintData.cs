@@ -117,10 +117,10 @@ namespace Database_Objects {
         }
         
         /// <summary>
-        /// Size -1 maps to an unlimited text column; string properties without a Size attribute get
-        /// XPO's default length and longer values can fail to save.
+        /// SizeAttribute.Unlimited maps to an unlimited text column; string properties without a
+        /// Size attribute get XPO's default length and longer values can fail to save.
         /// </summary>
-        [SizeAttribute(-1)]
+        [SizeAttribute(SizeAttribute.Unlimited)]
         [PersistentAttribute("Description")]
         public string Description {
             get {
@@ -131,7 +131,7 @@ namespace Database_Objects {
             }
         }
         
-        [SizeAttribute(-1)]
+        [SizeAttribute(SizeAttribute.Unlimited)]
         [PersistentAttribute("Notes")]
         public string Notes {
             get {
@@ -332,7 +332,7 @@ namespace Database_Objects {
             }
         }
         
-        [SizeAttribute(-1)]
+        [SizeAttribute(SizeAttribute.Unlimited)]
         [PersistentAttribute("External_Notes")]
         public string External_Notes {
             get {
@@ -343,7 +343,7 @@ namespace Database_Objects {
             }
         }
         
-        [SizeAttribute(-1)]
+        [SizeAttribute(SizeAttribute.Unlimited)]
         [PersistentAttribute("Internal_Notes")]
         public string Internal_Notes {
             get {
@@ -502,7 +502,7 @@ namespace Database_Objects {
         /// Unlimited text holding several sales orders in one value, so finding a single order in
         /// it needs string matching rather than a join.
         /// </summary>
-        [SizeAttribute(-1)]
+        [SizeAttribute(SizeAttribute.Unlimited)]
         [PersistentAttribute("Linked_Sales_Orders_String")]
         public string Linked_Sales_Orders_String {
             get {
@@ -527,7 +527,7 @@ namespace Database_Objects {
         /// The column name is spelled Suppler; the property name must keep the same spelling to
         /// match the table.
         /// </summary>
-        [SizeAttribute(-1)]
+        [SizeAttribute(SizeAttribute.Unlimited)]
         [PersistentAttribute("Intended_Suppler_Name")]
         public string Intended_Suppler_Name {
             get {

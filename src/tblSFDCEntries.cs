@@ -84,9 +84,10 @@ namespace Database_Objects
         public int Stage { get { return GetPropertyValue<int>("Stage"); } set { SetPropertyValue<int>("Stage", value); } }
 
         /// <summary>
-        /// Size(-1) gives an unlimited-length column, so long descriptions are kept in full.
+        /// SizeAttribute.Unlimited gives an unlimited-length column, so long descriptions are kept
+        /// in full.
         /// </summary>
-        [Size(-1), Persistent("Stage_Description")]
+        [Size(SizeAttribute.Unlimited), Persistent("Stage_Description")]
         public string Stage_Description { get { return GetPropertyValue<string>("Stage_Description"); } set { SetPropertyValue<string>("Stage_Description", value); } }
 
         [Persistent("Start_Time")]
@@ -117,7 +118,7 @@ namespace Database_Objects
         [Persistent("Tooling")]
         public bool Tooling { get { return GetPropertyValue<bool>("Tooling"); } set { SetPropertyValue<bool>("Tooling", value); } }
 
-        [Size(-1), Persistent("Tooling_Description")]
+        [Size(SizeAttribute.Unlimited), Persistent("Tooling_Description")]
         public string Tooling_Description { get { return GetPropertyValue<string>("Tooling_Description"); } set { SetPropertyValue<string>("Tooling_Description", value); } }
 
         [Persistent("Stage_Complete")]
@@ -145,7 +146,7 @@ namespace Database_Objects
         [Persistent("Unpaid")]
         public bool Unpaid { get { return GetPropertyValue<bool>("Unpaid"); } set { SetPropertyValue<bool>("Unpaid", value); } }
 
-        [Size(-1), Persistent("Notes")]
+        [Size(SizeAttribute.Unlimited), Persistent("Notes")]
         public string Notes { get { return GetPropertyValue<string>("Notes"); } set { SetPropertyValue<string>("Notes", value); } }
 
         [Persistent("Locked")]

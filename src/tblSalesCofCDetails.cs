@@ -23,9 +23,10 @@ namespace Database_Objects
         public int SI_ID { get { return GetPropertyValue<int>("SI_ID"); } set { SetPropertyValue<int>("SI_ID", value); } }
 
         /// <summary>
-        /// Size(-1) is needed so long inspection notes are not cut to the default length.
+        /// SizeAttribute.Unlimited is needed so long inspection notes are not cut to the default
+        /// length.
         /// </summary>
-        [Persistent("Inspection_Notes"), Size(-1)]
+        [Persistent("Inspection_Notes"), Size(SizeAttribute.Unlimited)]
         public string Inspection_Notes { get { return GetPropertyValue<string>("Inspection_Notes"); } set { SetPropertyValue<string>("Inspection_Notes", value); }}
 
         [Persistent("Printed")]

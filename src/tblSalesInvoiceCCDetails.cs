@@ -46,9 +46,9 @@ namespace Database_Objects
         public string Marking { get { return GetPropertyValue<string>("Marking"); } set { SetPropertyValue<string>("Marking", value); }}
 
         /// <summary>
-        /// Size(-1) lets inspection notes exceed the default string length.
+        /// SizeAttribute.Unlimited lets inspection notes exceed the default string length.
         /// </summary>
-        [Persistent("Inspection_Notes"), Size(-1)]
+        [Persistent("Inspection_Notes"), Size(SizeAttribute.Unlimited)]
         public string Inspection_Notes { get { return GetPropertyValue<string>("Inspection_Notes"); } set { SetPropertyValue<string>("Inspection_Notes", value); }}
 
         [Persistent("Printed")]

@@ -47,17 +47,17 @@ namespace Database_Objects
         public double Qty { get { return GetPropertyValue<double>("Qty"); } set { SetPropertyValue<double>("Qty", value); }}
 
         /// <summary>
-        /// Size(-1) maps to an unlimited-length column. Without it XPO assumes its default string
-        /// length and can truncate long text.
+        /// SizeAttribute.Unlimited maps to an unlimited-length column. Without it XPO assumes its
+        /// default string length and can truncate long text.
         /// </summary>
-        [Persistent("Description"), Size(-1)]
+        [Persistent("Description"), Size(SizeAttribute.Unlimited)]
         public string Description { get { return GetPropertyValue<string>("Description"); } set { SetPropertyValue<string>("Description", value); }}
 
         /// <summary>
         /// PO_No is unlimited length while PO_IN uses the default string size, so PO_IN can hold
         /// less text.
         /// </summary>
-        [Persistent("PO_No"), Size(-1)]
+        [Persistent("PO_No"), Size(SizeAttribute.Unlimited)]
         public string PO_No { get { return GetPropertyValue<string>("PO_No"); } set { SetPropertyValue<string>("PO_No", value); }}
 
         [Persistent("PO_IN")]

@@ -46,10 +46,10 @@ namespace Database_Objects
         public string Req_Product_Code { get { return GetPropertyValue<string>("Req_Product_Code"); } set { SetPropertyValue<string>("Req_Product_Code", value); } }
 
         /// <summary>
-        /// Size(-1) maps to an unlimited-length text column. String properties without a Size
-        /// attribute get XPO's default length of 100.
+        /// SizeAttribute.Unlimited maps to an unlimited-length text column. String properties
+        /// without a Size attribute get XPO's default length of 100.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Req_Product_Description")]
         public string Req_Product_Description { get { return GetPropertyValue<string>("Req_Product_Description"); } set { SetPropertyValue<string>("Req_Product_Description", value); } }
 
@@ -68,11 +68,11 @@ namespace Database_Objects
         [Persistent("Type")]
         public string Type { get { return GetPropertyValue<string>("Type"); } set { SetPropertyValue<string>("Type", value); } }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Notes")]
         public string Notes { get { return GetPropertyValue<string>("Notes"); } set { SetPropertyValue<string>("Notes", value); } }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("External_Notes")]
         public string External_Notes { get { return GetPropertyValue<string>("External_Notes"); } set { SetPropertyValue<string>("External_Notes", value); } }
 
@@ -181,11 +181,11 @@ namespace Database_Objects
         [Persistent("Stage")]
         public int Stage { get { return GetPropertyValue<int>("Stage"); } set { SetPropertyValue<int>("Stage", value); } }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Description")]
         public string Description { get { return GetPropertyValue<string>("Description"); } set { SetPropertyValue<string>("Description", value); } }
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Notes")]
         public string Notes { get { return GetPropertyValue<string>("Notes"); } set { SetPropertyValue<string>("Notes", value); } }
 

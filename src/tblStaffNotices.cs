@@ -53,7 +53,7 @@ namespace Database_Objects
         /// Unlimited length applies to both the subject and the description.
         /// </summary>
         [Persistent("Subject")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Subject
         {
             get
@@ -67,7 +67,7 @@ namespace Database_Objects
         }
 
         [Persistent("Description")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Description
         {
             get

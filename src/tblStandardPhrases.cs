@@ -23,9 +23,9 @@ namespace Database_Objects
         public double Sort_No { get { return GetPropertyValue<double>("Sort_No"); } set { SetPropertyValue<double>("Sort_No", value); } }
 
         /// <summary>
-        /// Size(-1) lets a phrase exceed the default string length.
+        /// SizeAttribute.Unlimited lets a phrase exceed the default string length.
         /// </summary>
-        [Persistent("Description"), Size(-1)]
+        [Persistent("Description"), Size(SizeAttribute.Unlimited)]
         public string Description { get { return GetPropertyValue<string>("Description"); } set { SetPropertyValue<string>("Description", value); }}
     }
 }

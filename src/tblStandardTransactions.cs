@@ -74,7 +74,7 @@ namespace Database_Objects
         /// <summary>
         /// Unlimited-length text column.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("Description")]
         public string Description
         {

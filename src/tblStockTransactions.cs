@@ -32,10 +32,10 @@ namespace Database_Objects
         public DateTime Date { get { return GetPropertyValue<DateTime>("Date"); } set { SetPropertyValue<DateTime>("Date", value); } }
 
         /// <summary>
-        /// Size(-1) maps the column as unlimited length, so the notes are not cut to XPO's default
-        /// string size.
+        /// SizeAttribute.Unlimited maps the column as unlimited length, so the notes are not cut to
+        /// XPO's default string size.
         /// </summary>
-        [Size(-1), Persistent("Notes")]
+        [Size(SizeAttribute.Unlimited), Persistent("Notes")]
         public string Notes { get { return GetPropertyValue<string>("Notes"); } set { SetPropertyValue<string>("Notes", value); } }
 
         /// <summary>

@@ -94,7 +94,7 @@ namespace Database_Objects {
         /// Unlimited text column, unlike Supplier_Ref and Severity, which take XPO's default string
         /// length.
         /// </summary>
-        [SizeAttribute(-1)]
+        [SizeAttribute(SizeAttribute.Unlimited)]
         [PersistentAttribute("Internal_Notes")]
         public string Internal_Notes {
             get {

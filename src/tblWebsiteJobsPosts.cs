@@ -23,14 +23,14 @@ namespace Database_Objects {
 			set { SetPropertyValue<int>("Sender_ID", value); }
         }
         [Persistent("Subject")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Subject
         {
 			get { return GetPropertyValue<string>("Subject"); }
 			set { SetPropertyValue<string>("Subject", value); }
         }
         [Persistent("Body")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Body
         {
 			get { return GetPropertyValue<string>("Body"); }

@@ -34,7 +34,7 @@ namespace Database_Objects {
 			set { SetPropertyValue<System.DateTime>("Date_Submitted", value); }
         }
         [Persistent("Filename")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Filename
         {
 			get { return GetPropertyValue<string>("Filename"); }
@@ -51,14 +51,14 @@ namespace Database_Objects {
 			set { SetPropertyValue<string>("Title", value); }
         }
         [Persistent("Forenames")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Forenames
         {
 			get { return GetPropertyValue<string>("Forenames"); }
 			set { SetPropertyValue<string>("Forenames", value); }
         }
         [Persistent("Surname")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Surname
         {
 			get { return GetPropertyValue<string>("Surname"); }
@@ -84,21 +84,21 @@ namespace Database_Objects {
 			set { SetPropertyValue<string>("Sex", value); }
         }
         [Persistent("Message")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Message
         {
 			get { return GetPropertyValue<string>("Message"); }
 			set { SetPropertyValue<string>("Message", value); }
         }
         [Persistent("Email_Address")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Email_Address
         {
 			get { return GetPropertyValue<string>("Email_Address"); }
 			set { SetPropertyValue<string>("Email_Address", value); }
         }
         [Persistent("Telephone")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Telephone
         {
 			get { return GetPropertyValue<string>("Telephone"); }
@@ -109,7 +109,7 @@ namespace Database_Objects {
         /// every attached file.
         /// </summary>
         [Persistent("File")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public byte[] File
         {
 			get { return GetPropertyValue<byte[]>("File"); }

@@ -107,11 +107,11 @@ namespace Database_Objects
             set { SetPropertyValue<bool>("CNC", value); }
         }
         /// <summary>
-        /// Size(-1) maps to an unlimited text column, so these notes are not cut to XPO's default
-        /// string length.
+        /// SizeAttribute.Unlimited maps to an unlimited text column, so these notes are not cut to
+        /// XPO's default string length.
         /// </summary>
         [Persistent("Route_Card_Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Route_Card_Notes {
             get { return GetPropertyValue<string>("Route_Card_Notes"); }
             set { SetPropertyValue<string>("Route_Card_Notes", value); }
@@ -142,7 +142,7 @@ namespace Database_Objects
             set { SetPropertyValue<int>("Lead_Time", value); }
         }
         [Persistent("Notes")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notes {
             get { return GetPropertyValue<string>("Notes"); }
             set { SetPropertyValue<string>("Notes", value); }
@@ -253,10 +253,10 @@ namespace Database_Objects
             set { SetPropertyValue<int>("User_ID", value); }
         }
         /// <summary>
-        /// Size(-1) gives an unlimited binary column, so large serialized layouts are not
-        /// truncated.
+        /// SizeAttribute.Unlimited gives an unlimited binary column, so large serialized layouts
+        /// are not truncated.
         /// </summary>
-        [Persistent("Value"), Size(-1)]
+        [Persistent("Value"), Size(SizeAttribute.Unlimited)]
         public byte[] Value
         {
             get { return GetPropertyValue<byte[]>("Value"); }

@@ -47,7 +47,7 @@ namespace Database_Objects {
 			set => SetPropertyValue<double>(nameof(Closing_Balance), value);
 		}
 
-		[Persistent("Notes"), Size(-1)]
+		[Persistent("Notes"), Size(SizeAttribute.Unlimited)]
 		public string Notes {
 			get => GetPropertyValue<string>(nameof(Notes));
 			set => SetPropertyValue<string>(nameof(Notes), value);

@@ -33,7 +33,7 @@ namespace Database_Objects {
 			set => SetPropertyValue<string>(nameof(Account_Group), value);
 		}
 
-		[Persistent("Notes"), Size(-1)]
+		[Persistent("Notes"), Size(SizeAttribute.Unlimited)]
 		public string Notes {
 			get => GetPropertyValue<string>(nameof(Notes));
 			set => SetPropertyValue<string>(nameof(Notes), value);

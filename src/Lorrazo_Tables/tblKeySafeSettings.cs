@@ -22,7 +22,7 @@ namespace Database_Objects.Lorrazo_Tables {
         /// <summary>
         /// Unlimited size, so settings are matched by name without a length limit.
         /// </summary>
-        [Persistent("Setting"), Size(-1)]
+        [Persistent("Setting"), Size(SizeAttribute.Unlimited)]
         public string Setting {
             get { return GetPropertyValue<string>("Setting"); }
             set { SetPropertyValue<string>("Setting", value); }

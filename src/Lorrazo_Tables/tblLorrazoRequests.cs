@@ -45,7 +45,7 @@ namespace Database_Objects.Lorrazo_Tables {
         /// <summary>
         /// Reason is unlimited text.
         /// </summary>
-        [Persistent("Reason"), Size(-1)]
+        [Persistent("Reason"), Size(SizeAttribute.Unlimited)]
         public string Reason {
             get { return GetPropertyValue<string>("Reason"); }
             set { SetPropertyValue<string>("Reason", value); }
