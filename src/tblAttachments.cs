@@ -156,11 +156,11 @@ namespace Database_Objects
         {
             get
             {
-                string x = this.GetPropertyValue<string>("Attachment_Filename");
-                if (x != null && x.Length > 3)
+                string fileName = this.GetPropertyValue<string>("Attachment_Filename");
+                if (fileName != null && fileName.Length > 3)
                 {
-                    String[] fileName = x.Split('.');
-                    return fileName[fileName.Count() - 1];
+                    String[] nameParts = fileName.Split('.');
+                    return nameParts[nameParts.Count() - 1];
                 }
                 return "";
             }

@@ -326,8 +326,7 @@ namespace Database_Objects
             {
                 // Example: in at 08:00, out at 16:30, 30 break minutes gives 8.5 - 0.5 = 8.0
                 // hours.
-                double break_hrs = Total_Break_Minutes;
-                break_hrs = break_hrs / 60;
+                double break_hrs = Total_Break_Minutes / 60;
                 // Only TimeOfDay is compared, so the date does not matter. If the clock-out time
                 // is earlier in the day than the clock-in time, the shift runs past midnight.
                 // Seconds are already dropped by the getters.
